@@ -29,7 +29,7 @@ namespace BIModule
             // The view is resolved through Unity when the region asks for it rather than created
             // here, so BIView's dependencies come from the container and the page exists only once
             // the backstage region pulls its content.
-            this.regionManager.RegisterViewWithRegion("BackstageRegion", new Func<BIView>(() =>unityContainer.Resolve<BIView>()));           
+            this.regionManager.RegisterViewWithRegion("BackstageRegion", () => this.unityContainer.Resolve<BIView>());
         }
     }
 }
